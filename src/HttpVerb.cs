@@ -1,0 +1,9 @@
+namespace JallaTro
+{
+	internal enum HttpVerb
+	{
+		GET,
+		POST,
+		DELETE
+	}
+}

@@ -1,0 +1,12 @@
+namespace JallaTro.Panels
+{
+    public enum DownloadType
+    { 
+		MyAll,
+        MyTagged,
+        MyAlbum,
+        FriendAll,
+        FriendAlbum,
+        SelectedAlbum
+    }
+}

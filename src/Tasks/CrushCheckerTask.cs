@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+
+
+namespace JallaTro.Tasks
+{
+    public class CrushCheckerTask : ITask
+    {
+        private Account _account;
+
+        public Account Account
+        {
+            get { return _account; }
+            set { _account = value; }
+        }
+        #region ITask Members
+
+        public void Execute()
+        {
+            try
+            {
+                CrushList list = CrushList.Get(this.Account);
+                List<Profile> newPeople = new List<Profile>();
+                WebClient client = new WebClient();
+                String strRet = client.DownloadString("http://crushservice.example/GetCrush.aspx?id=" + this.Account.FacebookId);
+                String[] strResult = strRet.Split('|');
+                list.TotalCrushes = int.Parse(strResult[0]);
+
+                Bot bot = new Bot();
+
+                for (int i = 1; i < strResult.Length; i++)
+                {
+                    string profile = strResult[i].Trim();
+                    if (profile == this.Account.FacebookId) continue;
+                    var shouldAdd = list.Me.Where(x => x.Id == profile).Count() == 0;
+                    if (shouldAdd)
+                    {
+                        var iperson = bot.GetProfileById(profile);
+                        iperson.Status = bot.GetStatusByProfile(profile);
+                        newPeople.Add(iperson);
+                    }
+                }
+
+                foreach (var person in newPeople)
+                {
+                    var iperson = person;
+                    list.Me.Add(iperson);
+                }
+                list.Save(this.Account);
+                EventManager.FireCrush(newPeople);
+            }
+            catch
+            {
+                EventManager.FireCrush(null);
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+namespace JallaTro.Tasks
+{
+	public interface ITask
+	{
+		void Execute();
+	}
+}

@@ -1,0 +1,9 @@
+namespace JallaTro
+{
+	public sealed class WINAPI
+	{
+		public WINAPI()
+		{
+		}
+	}
+}
