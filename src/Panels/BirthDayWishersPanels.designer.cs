@@ -42,7 +42,7 @@ namespace JallaTro.Panels
             this.gcView = new DevExpress.XtraGrid.Columns.GridColumn();
             this.hlView = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
             this.repositoryItemButtonEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.waitControl = new JallaTro.Panels.WaitControl();
+            this.waitControl = new JallaTro.WaitControl();
             this.btnGetComments = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();

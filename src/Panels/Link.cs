@@ -12,9 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 
-using Facebook.Session;
 
-using JallaTro.Tools;
 
 #endregion
 

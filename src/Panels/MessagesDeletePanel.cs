@@ -18,8 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Microsoft.Win32;
 using System.Diagnostics;
-using JallaTro.PostObjects;
-using JallaTro.Controllers;
 using JallaTro.Tasks;
 namespace JallaTro.Panels
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using JallaTro.Api;
 using System.Net;
 using System.Linq;
 using System.Threading;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using JallaTro.Tools;
 
 #endregion
 
@@ -61,7 +60,7 @@ namespace JallaTro.Panels
             this.lbItems = new DevExpress.XtraEditors.LabelControl();
             this.lbInfo = new DevExpress.XtraEditors.LabelControl();
             this.btnUntag = new DevExpress.XtraEditors.SimpleButton();
-            this.waitControl = new JallaTro.Tools.WaitControl();
+            this.waitControl = new JallaTro.WaitControl();
             this.StopButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
