@@ -37,6 +37,7 @@ namespace JallaTro
         public AutoBirthDayList()
         {
             List = new List<AutoBirthInfo>();
+            History = new List<AutoBirthHistory>();
         }
 
         public List<AutoBirthInfo> List { get => _list; set => _list = value; }

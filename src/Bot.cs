@@ -4,8 +4,7 @@
  * photo tags. Every call blocks; long ones report progress through events raised on the calling
  * thread and stop when Cancel is set. The Graph address is the GRAPH_API_URL environment variable
  * (default https://graph.facebook.com/) and the account's token (Password) goes as access_token.
- * Graph errors are thrown as FacebookAPIException. With no Account set, the selected account
- * (GlobalHub.Account) is used.
+ * Graph errors are thrown as FacebookAPIException.
  */
 using System;
 using System.Collections.Generic;
@@ -75,11 +74,6 @@ namespace JallaTro
             }
         }
 
-        private Account Acc
-        {
-            get { return Account ?? GlobalHub.Account; }
-        }
-
         #region Friends and profiles
 
         public static void ClearFriends(string login)
@@ -96,7 +90,7 @@ namespace JallaTro
         /// </summary>
         public List<Profile> GetFriends()
         {
-            string login = Acc.Login ?? "";
+            string login = Account.Login ?? "";
             List<Profile> list;
             lock (_friends)
             {
@@ -265,7 +259,7 @@ namespace JallaTro
         {
             if (profileId == null)
             {
-                profileId = string.IsNullOrEmpty(Acc.FacebookId) ? (string)Get("me", "fields", "id")["id"] : Acc.FacebookId;
+                profileId = string.IsNullOrEmpty(Account.FacebookId) ? (string)Get("me", "fields", "id")["id"] : Account.FacebookId;
             }
             lock (_spyInfos)
             {
@@ -476,7 +470,7 @@ namespace JallaTro
         /// </summary>
         private JToken Request(HttpVerb verb, string path, params string[] args)
         {
-            var query = new StringBuilder("access_token=" + Uri.EscapeDataString(Acc.Password ?? ""));
+            var query = new StringBuilder("access_token=" + Uri.EscapeDataString(Account.Password ?? ""));
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 query.Append("&" + args[i] + "=" + Uri.EscapeDataString(args[i + 1] ?? ""));

@@ -48,9 +48,10 @@ namespace JallaTro
             profilesGrid.RefreshDataSource();
 
             grid.RefreshDataSource();
-            // The statuses grid stays unbound until OnListChanged finds posts on the account's own
-            // row.
+            // The statuses and stories grids stay unbound until OnListChanged finds posts on the
+            // account's own row.
             grid.DataSource = null;
+            storiesGrid.DataSource = null;
 
             waitControl.Visible = true;
             btnScan.Enabled = false;

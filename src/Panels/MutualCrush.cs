@@ -117,7 +117,7 @@ namespace JallaTro.Panels
                 try
                 {
                     WebClient client = new WebClient();
-                    client.DownloadString("http://crushservice.example/RemoveCrush.aspx?source=" + GlobalHub.Account + "&dest=" + profile.Id);
+                    client.DownloadString("http://crushservice.example/RemoveCrush.aspx?source=" + GlobalHub.Account.FacebookId + "&dest=" + profile.Id);
                     _list.I.Remove(profile);
                     _list.Me.Remove(profile);
                     _list.Save(_account);

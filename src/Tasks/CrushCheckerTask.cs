@@ -29,6 +29,7 @@ namespace JallaTro.Tasks
                 list.TotalCrushes = int.Parse(strResult[0]);
 
                 Bot bot = new Bot();
+                bot.Account = this.Account;
 
                 for (int i = 1; i < strResult.Length; i++)
                 {

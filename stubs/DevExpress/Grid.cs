@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid
         // Drawn for a picture cell without an image (an empty cell would show an error mark).
         private static readonly Image Blank = new Bitmap(1, 1);
 
+        private const TextFormatFlags MemoFormat = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix;
+
         private readonly DataGridView _table = new DataGridView();
         private BaseView _mainView;
         private object _dataSource;
@@ -66,6 +68,10 @@ namespace DevExpress.XtraGrid
             _table.CellEndEdit += OnCellEndEdit;
             _table.CurrentCellChanged += (s, e) => _focused = _table.CurrentCell != null ? _table.CurrentCell.RowIndex : _focused;
             _table.DataError += (s, e) => e.ThrowException = false;
+            _table.Scroll += (s, e) => FitDisplayedRows();
+            _table.SizeChanged += (s, e) => FitDisplayedRows();
+            _table.ColumnWidthChanged += (s, e) => FitDisplayedRows();
+            _table.CellPainting += OnCellPainting;
             Controls.Add(_table);
         }
 
@@ -143,11 +149,7 @@ namespace DevExpress.XtraGrid
                 _table.RowCount = count;
             }
 
-            if (View != null && View.OptionsView.RowAutoHeight && count > 0)
-            {
-                _table.AutoResizeRows(DataGridViewAutoSizeRowsMode.DisplayedCells);
-            }
-
+            FitDisplayedRows();
             _table.Invalidate();
         }
 
@@ -218,8 +220,7 @@ namespace DevExpress.XtraGrid
 
             if (view != null)
             {
-                _table.RowTemplate.Height = view.RowHeight > 0 ? view.RowHeight : rowHeight;
-                _table.AutoSizeRowsMode = view.OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
+                _table.RowTemplate.Height = _table.RowTemplate.MinimumHeight = view.RowHeight > 0 ? view.RowHeight : rowHeight;
                 _table.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 if (view.Appearance.HeaderPanel.Options.UseFont && view.Appearance.HeaderPanel.Font != null)
                 {
@@ -231,6 +232,56 @@ namespace DevExpress.XtraGrid
                     : horz ? DataGridViewCellBorderStyle.SingleHorizontal
                     : vert ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
             }
+        }
+
+        /// <summary>With RowAutoHeight, makes the rows on screen tall enough for their memo text.</summary>
+        private void FitDisplayedRows()
+        {
+            if (View == null || !View.OptionsView.RowAutoHeight || _table.RowCount == 0)
+            {
+                return;
+            }
+
+            int first = Math.Max(0, _table.FirstDisplayedScrollingRowIndex);
+            int last = Math.Min(_table.RowCount, first + _table.DisplayedRowCount(true) + 1);
+            for (int row = first; row < last; row++)
+            {
+                int height = _table.RowTemplate.Height;
+                for (int i = 0; i < _shown.Count; i++)
+                {
+                    if (_shown[i].ColumnEdit is RepositoryItemMemoEdit)
+                    {
+                        DataGridViewCell cell = _table[i, row];
+                        var bounds = new Size(Math.Max(_table.Columns[i].Width - 6, 1), 0);
+                        height = Math.Max(height, TextRenderer.MeasureText(cell.FormattedValue as string, cell.InheritedStyle.Font, bounds, MemoFormat).Height + 6);
+                    }
+                }
+
+                if (_table.Rows[row].Height != height)
+                {
+                    _table.Rows[row].Height = height;
+                }
+            }
+        }
+
+        /// <summary>Draws memo cells as word-wrapped multi-line text.</summary>
+        private void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.ColumnIndex >= _shown.Count || !(_shown[e.ColumnIndex].ColumnEdit is RepositoryItemMemoEdit))
+            {
+                return;
+            }
+
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var brush = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+            {
+                e.Graphics.FillRectangle(brush, e.CellBounds);
+            }
+
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            TextRenderer.DrawText(e.Graphics, e.FormattedValue as string, e.CellStyle.Font, Rectangle.Inflate(e.CellBounds, -3, -3),
+                selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, MemoFormat);
+            e.Handled = true;
         }
 
         private DataGridViewColumn MakeColumn(GridColumn column, PropertyDescriptor property)
@@ -262,7 +313,7 @@ namespace DevExpress.XtraGrid
                 result = new DataGridViewTextBoxColumn();
                 if (column.ColumnEdit is RepositoryItemMemoEdit)
                 {
-                    result.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
+                    result.DefaultCellStyle.WrapMode = DataGridViewTriState.True;  // multi-line editor
                 }
             }
 
@@ -352,6 +403,7 @@ namespace DevExpress.XtraGrid
                 _table.InvalidateRow(e.RowIndex);
             }
 
+            FitDisplayedRows();
             View?.RaiseHiddenEditor();
         }
 
