@@ -50,7 +50,7 @@ namespace JallaTro
                 var n = 0;
                 foreach (var acc in FaceConfig.Instance.Accounts)
                 {
-                    list.Images.Add(acc.Photo);
+                    list.Images.Add(acc.Photo ?? Properties.Resources.empty_photo);
                     cbAccount.Properties.Items.Add(new ImageComboBoxItem(acc.Name, acc, n));
                     // Account does not overload equality, so this matches only the very same
                     // instance.

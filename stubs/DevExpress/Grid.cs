@@ -38,6 +38,7 @@ namespace DevExpress.XtraGrid
         private const TextFormatFlags MemoFormat = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix;
 
         private readonly DataGridView _table = new DataGridView();
+        private readonly int _defaultRowHeight;
         private BaseView _mainView;
         private object _dataSource;
         private bool _initializing;
@@ -51,6 +52,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
+            _defaultRowHeight = _table.RowTemplate.Height;
             _table.Dock = DockStyle.Fill;
             _table.VirtualMode = true;
             _table.AllowUserToAddRows = false;
@@ -205,22 +207,14 @@ namespace DevExpress.XtraGrid
 
             _table.Rows.Clear();
             _table.Columns.Clear();
-            int rowHeight = _table.RowTemplate.Height;
             for (int i = 0; i < _shown.Count; i++)
             {
-                DataGridViewColumn column = MakeColumn(_shown[i], _props[i]);
-                var picture = _shown[i].ColumnEdit as RepositoryItemPictureEdit;
-                if (picture != null)
-                {
-                    rowHeight = Math.Max(rowHeight, picture.CustomHeight);
-                }
-
-                _table.Columns.Add(column);
+                _table.Columns.Add(MakeColumn(_shown[i], _props[i]));
             }
 
             if (view != null)
             {
-                _table.RowTemplate.Height = _table.RowTemplate.MinimumHeight = view.RowHeight > 0 ? view.RowHeight : rowHeight;
+                _table.RowTemplate.Height = _table.RowTemplate.MinimumHeight = view.RowHeight > 0 ? view.RowHeight : _defaultRowHeight;
                 _table.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 if (view.Appearance.HeaderPanel.Options.UseFont && view.Appearance.HeaderPanel.Font != null)
                 {
@@ -340,9 +334,11 @@ namespace DevExpress.XtraGrid
             return result;
         }
 
+        /// <summary>Editable: a settable string (text editor) or bool (check box) field of a column that allows editing.</summary>
         private static bool CanEdit(GridColumn column, PropertyDescriptor property)
         {
             return column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly && property != null && !property.IsReadOnly
+                && (property.PropertyType == typeof(string) || property.PropertyType == typeof(bool))
                 && !(column.ColumnEdit is RepositoryItemHyperLinkEdit) && !(column.ColumnEdit is RepositoryItemPictureEdit);
         }
 
@@ -382,18 +378,12 @@ namespace DevExpress.XtraGrid
                 return;
             }
 
-            object value = e.Value == DBNull.Value ? null : e.Value;
-            if (value != null && !property.PropertyType.IsInstanceOfType(value))
+            // Only string columns use the text editor; an unchanged value (null shown as "") is not written.
+            string text = e.Value as string;
+            if (text != (property.GetValue(row) as string ?? ""))
             {
-                if (!property.Converter.CanConvertFrom(value.GetType()))
-                {
-                    return;
-                }
-
-                value = property.Converter.ConvertFrom(value);
+                property.SetValue(row, text);
             }
-
-            property.SetValue(row, value);
         }
 
         private void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -439,7 +429,8 @@ namespace DevExpress.XtraGrid
             }
             else if (!twice && _table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && CanEdit(column, property))
             {
-                property.SetValue(row, !(property.GetValue(row) is bool && (bool)property.GetValue(row)));
+                bool on = property.GetValue(row) is bool b && b;
+                property.SetValue(row, !on);
                 _table.InvalidateRow(e.RowIndex);
                 View.RaiseHiddenEditor();
             }

@@ -68,7 +68,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public string NullText { get; set; }
 
-        /// <summary>Smallest row height the picture cells ask for (0: none).</summary>
         public int CustomHeight { get; set; }
 
         public bool ReadOnly { get; set; }
