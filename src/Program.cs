@@ -19,13 +19,17 @@ namespace JallaTro
         {
             using (var instance = new SingleProgramInstance())
             {
-                if (!instance.IsSingleInstance || !RegisterServer())
+                if (!instance.IsSingleInstance)
+                {
+                    instance.RaiseOtherProcess();
+                    return;
+                }
+                if (!RegisterServer())
                 {
                     // Where the mutex is not shared between processes (Mono), the taken IPC port
-                    // tells that another instance runs. The window calls of RaiseOtherProcess come
-                    // after the IPC call and are missing outside Windows.
-                    try { instance.RaiseOtherProcess(); }
-                    catch (Exception) { }
+                    // tells that another instance runs; there the other process is not found by
+                    // name either, so the IPC call that raises it is made directly.
+                    instance.Raise();
                     return;
                 }
                 Application.EnableVisualStyles();

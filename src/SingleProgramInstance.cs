@@ -85,7 +85,7 @@ namespace JallaTro
 
         }
 
-        private void Raise()
+        internal void Raise()
         {
             IpcChannel serverChannel = new IpcChannel();
             ChannelServices.RegisterChannel(serverChannel);
