@@ -21,16 +21,7 @@ namespace JallaTro
 
         private static RegistryKey GetRegistryKey()
         {
-            string username = System.Environment.UserDomainName + "\\" + System.Environment.UserName;
-            System.Security.AccessControl.RegistrySecurity rs = new System.Security.AccessControl.RegistrySecurity();
-            rs.AddAccessRule(new System.Security.AccessControl.RegistryAccessRule
-                (username,
-                System.Security.AccessControl.RegistryRights.FullControl,
-                System.Security.AccessControl.InheritanceFlags.ContainerInherit,
-                System.Security.AccessControl.PropagationFlags.None,
-                System.Security.AccessControl.AccessControlType.Allow));
-
-            RegistryKey regRun = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", RegistryKeyPermissionCheck.ReadWriteSubTree, rs);
+            RegistryKey regRun = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", RegistryKeyPermissionCheck.ReadWriteSubTree);
 
             return regRun;
         }
