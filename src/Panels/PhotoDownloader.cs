@@ -82,7 +82,6 @@ namespace JallaTro.Panels
         /// </summary>
         void DownloadPhotos(object o)
         {
-            bot = new Bot();
             try
             {
                 bot.Account = GlobalHub.Account;
@@ -180,7 +179,6 @@ namespace JallaTro.Panels
         /// </summary>
         void DownloadAlbums(object o)
         {
-            bot = new Bot();
             try
             {
                 bot.Account = GlobalHub.Account;
@@ -297,6 +295,7 @@ namespace JallaTro.Panels
             _cnt = 0;
             imageListView.Items.Clear();
             lbDownloaded.Text = "0";
+            bot = new Bot();
             ThreadPool.QueueUserWorkItem(DownloadPhotos);
         }
 
@@ -339,6 +338,7 @@ namespace JallaTro.Panels
             _albumCnt = 0;
 
             lbAlbums.Text = "Albums";
+            bot = new Bot();
             ThreadPool.QueueUserWorkItem(DownloadAlbums);
         }
 

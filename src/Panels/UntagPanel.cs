@@ -56,14 +56,13 @@ namespace JallaTro.Panels
                 waitControl.Visible = true;
                 lbItems.Text = "0";
 
+                bot = new Bot();
                 ThreadPool.QueueUserWorkItem(UnTag);
             }
         }
 
         private void UnTag(object o)
         {
-            bot = new Bot();
-
             try
             {
                 bot.Account = GlobalHub.Account;
