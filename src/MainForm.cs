@@ -218,7 +218,10 @@ namespace JallaTro
 
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
-            this.notifier.Visible = false;
+            this.notifier.Dispose();
+            this.deletedMeTimer.Stop();
+            this.breakupTimer.Stop();
+            this.statusTimer.Stop();
             base.OnFormClosed(e);
         }
 
@@ -387,7 +390,12 @@ namespace JallaTro
         {
             try
             {
-                Process.Start(e.Link);
+                // Mono's shell start of a link does not run the desktop's opener, so there it is
+                // run directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start(new ProcessStartInfo("xdg-open", "\"" + e.Link + "\"") { UseShellExecute = false });
+                else
+                    Process.Start(e.Link);
             }
             catch (Exception ex)
             {

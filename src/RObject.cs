@@ -1,9 +1,10 @@
 /*
  * The object a second start of the program calls over IPC (see SingleProgramInstance.Raise) so
  * that the first instance shows itself. ReqShow runs on a remoting thread of the first instance
- * and hands the work to the UI thread of its first open form, the main form.
+ * and hands the work to the UI thread of the main form.
  */
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace JallaTro
@@ -16,7 +17,7 @@ namespace JallaTro
         /// </summary>
         public void ReqShow()
         {
-            Form form = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            Form form = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
             if (form == null || !form.IsHandleCreated) return;
 
             form.BeginInvoke(new MethodInvoker(delegate
