@@ -183,6 +183,12 @@ namespace JallaTro
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            foreach (var page in _pages.Values)
+            {
+                // A hidden page gets its handle now, so that what worker threads raise (a crush
+                // found, say) is posted to the UI thread instead of run on the worker.
+                IntPtr handle = page.Handle;
+            }
             var config = FaceConfig.Instance;
             if (!config.Installed)
             {

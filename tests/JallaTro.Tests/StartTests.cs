@@ -33,6 +33,8 @@ namespace JallaTro.Tests
             Ui.Pump();
             Assert.Same(bob, GlobalHub.Account);
             Assert.True(GlobalHub.Notifier.Visible);
+            // The hidden crush page has its handle, so a crush that the worker finds is shown on the UI thread.
+            Assert.True(Field<JallaTro.Panels.MutualCrush>(main, "mutualCrush").IsHandleCreated);
             var links = ((ListBox)Field<NavBarControl>(main, "navBar").Controls[0]).Items.Cast<NavBarItemLink>();
             var pages = new[]
             {
