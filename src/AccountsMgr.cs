@@ -184,7 +184,7 @@ namespace JallaTro
         {
             try
             {
-                Process.Start("http://www.vendor.example/buy.php");
+                EventManager.FireNavigate("http://www.vendor.example/buy.php");
             }
             catch { }
         }

@@ -225,13 +225,13 @@ namespace JallaTro.Panels
         }
 
         /// <summary>
-        /// Opens the downloaded file with its default shell application; failures are ignored.
+        /// Opens the downloaded file through the main window's opener (its default application).
         /// </summary>
         private void imageListView_ItemDoubleClick(object sender, ItemClickEventArgs e)
         {
             try
             {
-                System.Diagnostics.Process.Start(e.Item.FileName);
+                EventManager.FireNavigate(e.Item.FileName);
             }
             catch { }
         }
@@ -438,13 +438,13 @@ namespace JallaTro.Panels
         }
 
         /// <summary>
-        /// Opens the current download folder in the shell; errors are ignored.
+        /// Opens the current download folder through the main window's opener.
         /// </summary>
         private void btnOpen_Click(object sender, EventArgs e)
         {
             try
             {
-                System.Diagnostics.Process.Start(downloadFolder.Folder);
+                EventManager.FireNavigate(downloadFolder.Folder);
             }
             catch { }
         }
