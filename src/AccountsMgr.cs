@@ -101,18 +101,19 @@ namespace JallaTro
                 lbAccountValue.Text = string.Empty;
                 lbStatusValue.Text = string.Empty;
                 FaceConfig.Save();
+                // If the removed account was the default, the first remaining one takes over and
+                // is saved before the listeners are told. For example, removing default A from
+                // [A, B, C] makes B the default.
+                if (!FaceConfig.Instance.Accounts.Any(a=>a.IsDefault))
+                {
+                    if (FaceConfig.Instance.Accounts.Count > 0)
+                    {
+                        FaceConfig.Instance.Accounts[0].IsDefault = true;
+                        FaceConfig.Save();
+                    }
+                }
                 EventManager.FireAccountsChanged();
                 EventManager.FireInfoPublished("Account removed");
-            }
-            // If the removed account was the default, the first remaining one takes over and is
-            // saved. For example, removing default A from [A, B, C] makes B the default.
-            if (!FaceConfig.Instance.Accounts.Any(a=>a.IsDefault))
-            {
-                if (FaceConfig.Instance.Accounts.Count > 0)
-                {
-                    FaceConfig.Instance.Accounts[0].IsDefault = true;
-                    FaceConfig.Save();
-                }
             }
             Adjust();
         }

@@ -37,7 +37,7 @@ namespace JallaTro
 
         /// <summary>
         /// There is no explicit null check here. A null account makes account.Login throw, and the
-        /// catch turns that into an empty list.
+        /// catch turns that into an empty list; other failures reach the caller.
         /// </summary>
         public static BreakupHistoryList Get(Account account)
         {
@@ -46,7 +46,7 @@ namespace JallaTro
                 string path = System.IO.Path.Combine(GetRootPath(), account.Login + ".xml");
                 return GetByPath(path);
             }
-            catch
+            catch when (account == null)
             {
                 return new BreakupHistoryList();
             }
@@ -111,8 +111,10 @@ namespace JallaTro
                     return (BreakupHistoryList)Serializer.Deserialize(readstream);
                 }
             }
-            catch (Exception)
+            catch (Exception) when (!File.Exists(path))
             {
+                // Only a missing file reads as an empty history; a file that cannot be read is
+                // reported, so that no save replaces the stored entries.
                 return new BreakupHistoryList();
             }
         }

@@ -70,21 +70,27 @@ namespace JallaTro
 
         /// <summary>
         /// Runs on a pool thread. The handler is attached before ScanProfile so no list change is
-        /// missed, and any exception is swallowed so Done is always queued.
+        /// missed, and any exception is caught so Done is always queued; the failure is then shown.
         /// </summary>
         void Scan(object o)
         {
+            string error = null;
             try
             {
                 bot.Account = GlobalHub.Account;
                 bot.SpyListChanged += OnListChanged;
                 bot.ScanProfile(null);
             }
-            catch { }
+            catch (Exception ex) { error = ex.Message; }
 
             // Done touches controls, so it is posted to the UI thread instead of being called from
-            // the worker.
-            BeginInvoke(new MethodInvoker(Done));
+            // the worker. BeginInvoke throws once the panel has been closed, and that is ignored.
+            try
+            {
+                BeginInvoke(new MethodInvoker(Done));
+                if (error != null) BeginInvoke((MethodInvoker)(() => Messages.Error(error)));
+            }
+            catch { }
         }
 
         void Done()

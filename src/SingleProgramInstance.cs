@@ -51,7 +51,9 @@ namespace JallaTro
 
         ~SingleProgramInstance()
         {
-            Release();
+            // The finalizer thread does not own the mutex and cannot release it; the handle is
+            // closed, and the mutex is freed when the owning thread ends.
+            _processSync.Close();
         }
 
 

@@ -83,20 +83,30 @@ namespace JallaTro
 		{
 
 			Bot bot = new Bot();
+			string error = null;
 			try
 			{
 				bot.Account = GlobalHub.Account;
 				bot.CommentFound += OnFound;
 				bot.DeleteUserPosts(_selectedProfile);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-			    
+			    error = ex.Message;
 			}
 			finally
 			{
 			    bot.CommentFound -= OnFound;
-				Invoke(new MethodInvoker(AfterDelete));
+				// A failure is shown after the count; Invoke throws once the panel has been
+				// closed, and that is ignored.
+				try
+				{
+					Invoke(new MethodInvoker(AfterDelete));
+					if (error != null) Invoke((MethodInvoker)(() => Messages.Error(error)));
+				}
+				catch
+				{
+				}
 			}
 		}
 

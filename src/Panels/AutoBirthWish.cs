@@ -78,26 +78,27 @@ namespace JallaTro.Panels
             this._infos.Clear();
             this.grid.RefreshDataSource();
             this.waitControl.Visible = true;
-            // The account is captured here so the background load and later saves all use the
-            // account selected at this moment.
+            // The account is captured here and handed to the background load, so the load and
+            // later saves all use the account selected at this moment.
             this._account = GlobalHub.Account;
-            System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.DoLoadList));
+            System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(this.DoLoadList), this._account);
         }
 
         private void DoLoadList(object o)
         {
+            AutoBirthDayList list;
             lock (this._lockPad)
             {
                 // OnFound is handed over as a progress callback and moves itself onto the UI
                 // thread when needed.
-                this._list = AutoBirthDayList.Get(this._account, new Action<object, BirthFoundEventArgs>(this.OnFound));
+                list = AutoBirthDayList.Get((Account)o, new Action<object, BirthFoundEventArgs>(this.OnFound));
             }
 
             try
             {
                 // Exceptions are swallowed because BeginInvoke throws when the control has no
                 // window handle, for example after it has been closed.
-                this.BeginInvoke(new System.Windows.Forms.MethodInvoker(this.AfterListLoaded));
+                this.BeginInvoke(new Action<Account, AutoBirthDayList>(this.AfterListLoaded), o, list);
             }
             catch
             {
@@ -118,8 +119,16 @@ namespace JallaTro.Panels
             this.grid.RefreshDataSource();
         }
 
-        private void AfterListLoaded()
+        private void AfterListLoaded(Account account, AutoBirthDayList list)
         {
+            // A load for an account that is no longer selected is dropped; the load queued by the
+            // later switch follows.
+            if (account != this._account)
+            {
+                return;
+            }
+
+            this._list = list;
             this.waitControl.Visible = false;
             // The bulk buttons are enabled only for a non-empty list. The next line then enables
             // the message button in every case.
@@ -185,11 +194,12 @@ namespace JallaTro.Panels
 
             try
             {
-                // Save failures are swallowed, and the grid is refreshed either way.
+                // A save failure is shown, and the grid is refreshed either way.
                 this._list.Save(this._account);
             }
-            catch
+            catch (Exception ex)
             {
+                Messages.Error(ex.Message);
             }
 
             this.grid.RefreshDataSource();
@@ -208,8 +218,9 @@ namespace JallaTro.Panels
             {
                 this._list.Save(this._account);
             }
-            catch
+            catch (Exception ex)
             {
+                Messages.Error(ex.Message);
             }
 
             this.grid.RefreshDataSource();

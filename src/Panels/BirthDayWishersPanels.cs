@@ -2,7 +2,8 @@
  * Finds and lists the current account's birthday wishers in the grid. A button click asks for an
  * account if none is set; otherwise it clears the grid, shows the wait notice, disables the button
  * and queues the search on the thread pool. The worker replaces _comments and then always hands
- * control back to the UI thread in OnFound, which restores the controls and rebinds the grid. The
+ * control back to the UI thread in OnFound, which restores the controls and rebinds the grid; a
+ * failed search is then shown in a message. The
  * link cells read the focused row's Comment and fire a navigation request.
  */
 #region using
@@ -61,6 +62,7 @@ namespace JallaTro.Panels
 
         private void GetWishers(object o)
         {
+            string error = null;
             try
             {
                 Bot bot = new Bot();
@@ -68,14 +70,23 @@ namespace JallaTro.Panels
                 // A null result is allowed here and handled in OnFound.
                 _comments = bot.GetBirthdayWishers();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                error = ex.Message;
             }
             finally
             {
-                // Sits in finally so the wait notice and button are always restored. Invoke is
-                // needed because controls may only be touched on their own thread.
-                this.Invoke((MethodInvoker) this.OnFound);
+                // Sits in finally so the wait notice and button are always restored, and a failed
+                // search is then told. Invoke is needed because controls may only be touched on
+                // their own thread; it throws once the panel has been closed, and that is ignored.
+                try
+                {
+                    this.Invoke((MethodInvoker) this.OnFound);
+                    if (error != null) this.Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch
+                {
+                }
             }
         }
 

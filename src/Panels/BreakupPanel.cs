@@ -35,7 +35,16 @@ namespace JallaTro.Panels
         public void RefreshList()
         {
             _list = BreakupList.Get(GlobalHub.Account);
-            _history = BreakupHistoryList.Get(GlobalHub.Account);
+            try
+            {
+                _history = BreakupHistoryList.Get(GlobalHub.Account);
+            }
+            catch (Exception ex)
+            {
+                // The page only shows the history, so an unreadable file is reported and left.
+                Messages.Error(ex.Message);
+                _history = new BreakupHistoryList();
+            }
             profilesGrid.DataSource = _list.List;
             profilesGrid.RefreshDataSource();
             historyGrid.DataSource = _history.List;

@@ -111,11 +111,19 @@ namespace JallaTro.Panels
             {
                 var bot = new Bot();
                 bot.Account = GlobalHub.Account;
-                var p = bot.GetProfileByName(_commentedProfile.Id.Replace("$_", string.Empty));
+                Profile p = null;
+                try
+                {
+                    p = bot.GetProfileByName(_commentedProfile.Id.Replace("$_", string.Empty));
+                }
+                catch (Exception ex)
+                {
+                    Messages.Error(ex.Message);
+                }
                 if (p == null)
                 {
-                    // No profile matched the name, so the controls are restored and no search is
-                    // queued.
+                    // No profile matched the name, or the lookup failed, so the controls are
+                    // restored and no search is queued.
                     AfterGetComments();
                     return;
                 }
@@ -127,30 +135,40 @@ namespace JallaTro.Panels
             // name.
             PhotoFactory.EnsurePhoto(_commentedProfile.Id);
             targetPhoto.Image = _commentedProfile.Photo;
+            bot = new Bot();
             ThreadPool.QueueUserWorkItem(GetComments);
         }
 
         /// <summary>
-        /// Runs on a pool thread. Exceptions from the search are swallowed. The finally block
+        /// Runs on a pool thread on the Bot that the Find button made. The finally block
         /// unsubscribes and restores the controls on the UI thread through a blocking Invoke, so
-        /// the panel recovers after a normal end, an error or a cancel.
+        /// the panel recovers after a normal end, an error or a cancel; an error is then shown.
+        /// Invoke throws once the panel has been closed, and that is ignored.
         /// </summary>
         private void GetComments(object o)
         {
-            bot = new Bot();
+            string error = null;
             bot.CommentFound += OnCommentFound;
             bot.Account = GlobalHub.Account;
             try
             {
                 bot.FindComments(_selectedProfile, _commentedProfile);
             }
-            catch
+            catch (Exception ex)
             {
+                error = ex.Message;
             }
             finally
             {
                 bot.CommentFound -= OnCommentFound;
-                Invoke((MethodInvoker)AfterGetComments);
+                try
+                {
+                    Invoke((MethodInvoker)AfterGetComments);
+                    if (error != null) Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch
+                {
+                }
             }
         }
         /// <summary>
@@ -159,20 +177,28 @@ namespace JallaTro.Panels
         /// </summary>
         private void GetLikes(object o)
         {
-            bot = new Bot();
+            string error = null;
             bot.CommentFound += OnCommentFound;
             bot.Account = GlobalHub.Account;
             try
             {
                 bot.FindLikes(_selectedProfile, _commentedProfile);
             }
-            catch
+            catch (Exception ex)
             {
+                error = ex.Message;
             }
             finally
             {
                 bot.CommentFound -= OnCommentFound;
-                Invoke((MethodInvoker)AfterGetComments);
+                try
+                {
+                    Invoke((MethodInvoker)AfterGetComments);
+                    if (error != null) Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -214,16 +240,27 @@ namespace JallaTro.Panels
             _mutual = null;
             Bot bot = new Bot();
             bot.Account = GlobalHub.Account;
+            string error = null;
             try
             {
                 _mutual = bot.GetFriends(_selectedProfile.Id);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // Forgotten, so leaving the picker with the same friend loads the list again.
+                _selectedProfile = null;
+                error = ex.Message;
             }
             finally
             {
-                BeginInvoke((MethodInvoker)OnMutualFriendsLoaded);
+                try
+                {
+                    BeginInvoke((MethodInvoker)OnMutualFriendsLoaded);
+                    if (error != null) BeginInvoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch
+                {
+                }
             }
         }
 
@@ -298,13 +335,21 @@ namespace JallaTro.Panels
             lbTarget.Text = _commentedProfile.Name;
 
             srcPic.Image = _selectedProfile.Photo;
-            // The Bot used for the name lookup is stored in the field, where GetLikes replaces it
-            // with a new one.
+            // The Bot used for the name lookup is stored in the field, where it is replaced with a
+            // new one for GetLikes.
             if (_commentedProfile.Id.StartsWith("$_"))
             {
                 bot = new Bot();
                 bot.Account = GlobalHub.Account;
-                var p = bot.GetProfileByName(_commentedProfile.Id.Replace("$_", string.Empty));
+                Profile p = null;
+                try
+                {
+                    p = bot.GetProfileByName(_commentedProfile.Id.Replace("$_", string.Empty));
+                }
+                catch (Exception ex)
+                {
+                    Messages.Error(ex.Message);
+                }
                 if (p == null)
                 {
                     AfterGetComments();
@@ -314,6 +359,7 @@ namespace JallaTro.Panels
             }
             PhotoFactory.EnsurePhoto(_commentedProfile.Id);
             targetPhoto.Image = _commentedProfile.Photo;
+            bot = new Bot();
             ThreadPool.QueueUserWorkItem(GetLikes);
         }
 

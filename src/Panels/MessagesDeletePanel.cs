@@ -26,7 +26,7 @@ namespace JallaTro.Panels
         #region Fields (13) 
 
         /// <summary>
-        /// A new Bot is created on the worker thread for each run and read from the UI thread by
+        /// A new Bot is created by the delete button for each run and read from the UI thread by
         /// StopButton_Click. It is null until the first run starts.
         /// </summary>
         Bot bot;
@@ -81,26 +81,37 @@ namespace JallaTro.Panels
             StopButton.Enabled = true;
             StopButton.Visible = true;
             // DeleteAllMessages blocks, so it runs on a thread-pool thread and the UI thread stays
-            // free.
+            // free. The Bot is made first, so a Stop pressed before the run starts cancels it.
+            bot = new Bot();
             ThreadPool.QueueUserWorkItem(DeletePosts);
         }
         private void DeletePosts(object o)
         {
-            bot = new Bot();
+            string error = null;
             try
             {
                 bot.Account = GlobalHub.Account;
                 bot.CommentFound += OnFound;
                 bot.DeleteAllMessages();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                error = ex.Message;
             }
             finally
             {
-                // The handler is detached and the UI restored whether deletion finishes or throws.
+                // The handler is detached and the UI restored whether deletion finishes or throws,
+                // and a failure is then told. Invoke throws once the panel has been closed, and
+                // that is ignored.
                 bot.CommentFound -= OnFound;
-                Invoke(new MethodInvoker(AfterDelete));
+                try
+                {
+                    Invoke(new MethodInvoker(AfterDelete));
+                    if (error != null) Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch
+                {
+                }
             }
         }
 

@@ -97,7 +97,7 @@ namespace JallaTro.Panels
                 _list.I.Add(addUserForm.Profile);
                 _list.Save(_account);
             }
-            catch { }
+            catch (Exception ex) { Messages.Error(ex.Message); }
             profilesGrid.DataSource = _list.I;
             profilesGrid.RefreshDataSource();
             LoadData();
@@ -123,7 +123,7 @@ namespace JallaTro.Panels
                     _list.Save(_account);
                     EventManager.FireCrush(new List<Profile>());
                 }
-                catch{}
+                catch (Exception ex) { Messages.Error(ex.Message); }
                 profilesGrid.DataSource = _list.I;
                 profilesGrid.RefreshDataSource();
                 mutualGrid.DataSource = _list.Me;

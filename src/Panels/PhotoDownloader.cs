@@ -76,12 +76,13 @@ namespace JallaTro.Panels
         }
 
         /// <summary>
-        /// Worker for Download, with the WaitCallback signature. All exceptions are swallowed, and
+        /// Worker for Download, with the WaitCallback signature. All exceptions are caught, and
         /// the finally block always runs AfterDownload through Invoke, so the controls come back
-        /// even when the Bot throws.
+        /// even when the Bot throws; the failure is then shown.
         /// </summary>
         void DownloadPhotos(object o)
         {
+            string error = null;
             try
             {
                 bot.Account = GlobalHub.Account;
@@ -118,14 +119,20 @@ namespace JallaTro.Panels
                 }
 
             }
-            catch { }
+            catch (Exception ex) { error = ex.Message; }
             finally
             {
                 // Removing a fresh delegate works because delegates compare equal by target and
                 // method.
                 bot.PhotoDownloaded -= new EventHandler<PhotoEventArgs>(OnFound);
-                // Invoke blocks the worker until AfterDownload has run on the UI thread.
-                this.Invoke(new MethodInvoker(AfterDownload));
+                // Invoke blocks the worker until AfterDownload has run on the UI thread. It throws
+                // once the panel has been closed, and that is ignored.
+                try
+                {
+                    this.Invoke(new MethodInvoker(AfterDownload));
+                    if (error != null) this.Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch { }
             }
         }
 
@@ -179,6 +186,7 @@ namespace JallaTro.Panels
         /// </summary>
         void DownloadAlbums(object o)
         {
+            string error = null;
             try
             {
                 bot.Account = GlobalHub.Account;
@@ -195,11 +203,16 @@ namespace JallaTro.Panels
 
 
             }
-            catch { }
+            catch (Exception ex) { error = ex.Message; }
             finally
             {
                 bot.AlbumDownloaded -= new EventHandler<AlbumEventArgs>(OnAlbum);
-                this.Invoke(new MethodInvoker(AfterDownloadAlbum));
+                try
+                {
+                    this.Invoke(new MethodInvoker(AfterDownloadAlbum));
+                    if (error != null) this.Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch { }
             }
         }
 

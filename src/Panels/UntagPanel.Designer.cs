@@ -108,7 +108,7 @@ namespace JallaTro.Panels
             // hl
             // 
             this.hl.AutoHeight = false;
-            this.hl.BrowserWindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+            this.hl.BrowserWindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
             this.hl.Name = "hl";
             this.hl.SingleClick = true;
             // 

@@ -54,6 +54,7 @@ namespace JallaTro.Panels
                 grid.RefreshDataSource();
                 btnUntag.Enabled = false;
                 waitControl.Visible = true;
+                waitControl.Text = "Untagging...";
                 lbItems.Text = "0";
 
                 bot = new Bot();
@@ -63,6 +64,7 @@ namespace JallaTro.Panels
 
         private void UnTag(object o)
         {
+            string error = null;
             try
             {
                 bot.Account = GlobalHub.Account;
@@ -70,14 +72,20 @@ namespace JallaTro.Panels
 
                 bot.UnlinkMe();
             }
-            catch { }
+            catch (Exception ex) { error = ex.Message; }
             finally
             {
                 bot.Unlinked -= OnRemove;
 
-                // Runs even when UnlinkMe throws, because exceptions are swallowed above, so the
-                // buttons are restored after a failed run too.
-                Invoke(new MethodInvoker(AfterUntag));
+                // Runs even when UnlinkMe throws, because exceptions are caught above, so the
+                // buttons are restored after a failed run too, and the failure is then shown.
+                // Invoke throws once the panel has been closed, and that is ignored.
+                try
+                {
+                    Invoke(new MethodInvoker(AfterUntag));
+                    if (error != null) Invoke((MethodInvoker)(() => Messages.Error(error)));
+                }
+                catch { }
             }
         }
 

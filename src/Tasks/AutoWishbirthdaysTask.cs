@@ -17,7 +17,9 @@ namespace JallaTro.Tasks
                 {
                     foreach (var account in FaceConfig.Instance.Accounts.ToArray())
                     {
-                        DoCheck(account);
+                        // One account's failure does not skip the accounts after it.
+                        try { DoCheck(account); }
+                        catch { }
                     }
                 }
                 catch { }

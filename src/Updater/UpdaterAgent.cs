@@ -123,6 +123,7 @@ namespace JallaTro.Updater
 		public void Download()
 		{
 			Context.DownloadedBytes = 0;
+			Context.Size = 0;
 			Context.StartTime = DateTime.Now;
 			string version = NewVesionManifest.Version;
 			List<FileInfo> changes = CheckChanges();

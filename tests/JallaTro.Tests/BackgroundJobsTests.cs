@@ -128,6 +128,44 @@ namespace JallaTro.Tests
         }
 
         [Fact]
+        public void BirthdayListLoadedForAnEarlierAccountIsNotShownForTheNext()
+        {
+            var cache = (IDictionary)typeof(AutoBirthDayList).GetField("_lists", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            cache.Remove("alice");
+            cache.Remove("bob");
+            var loading = typeof(AutoBirthDayList).GetField("_lockPad", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var page = new AutoBirthWish();
+            var form = Ui.Host(page);
+            var message = Field<SimpleButton>(page, "btnAdd");
+            var rows = Field<List<AutoBirthInfo>>(page, "_infos");
+            // Alice's load starts and waits; Bob is chosen meanwhile, and his load waits until Alice's has ended.
+            System.Threading.Monitor.Enter(loading);
+            EventManager.FireSelectedAccountChanged();
+            System.Threading.Thread.Sleep(500);
+            GlobalHub.Account = new Account { Login = "bob", Password = "token-bob", FacebookId = "100002", Name = "Bob Jones" };
+            EventManager.FireSelectedAccountChanged();
+            System.Threading.Monitor.Exit(loading);
+            System.Threading.Thread.Sleep(100);
+            System.Threading.Monitor.Enter(loading);
+            try
+            {
+                for (var end = DateTime.Now.AddSeconds(1); DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                {
+                    Ui.Pump();
+                }
+                Assert.False(message.Enabled && rows.Any(i => i.ProfileId == "100002"), "Alice's list is shown for Bob");
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(loading);
+            }
+            Ui.WaitFor(() => message.Enabled);
+            Assert.Contains(rows, i => i.ProfileId == "100005");
+            Assert.DoesNotContain(rows, i => i.ProfileId == "100002");
+            form.Close();
+        }
+
+        [Fact]
         public void DueStatusIsPostedOnceLoggedAndAnnounced()
         {
             var saved = TaskManager.AutoStatusTask.List;
@@ -172,6 +210,14 @@ namespace JallaTro.Tests
             Assert.Equal(("100003", "Single", "Married"), (change.ProfileId, change.OldStatus, change.NewStatus));
             Assert.Equal("100003", fired.Single().ProfileId);
             Assert.Equal("Married", BreakupList.Get(Alice).List.First().Status);
+
+            // A history file that cannot be read stops the check instead of being replaced.
+            var history = Path.Combine(BreakupHistoryList.GetRootPath(), "alice.xml");
+            File.WriteAllText(history, "not xml");
+            TaskManager.BreakupCheckerTask.Execute();
+            Assert.Null(fired);
+            Assert.Equal("not xml", File.ReadAllText(history));
+            File.Delete(history);
         }
 
         [Fact]

@@ -57,8 +57,23 @@ namespace JallaTro.Tests
                 Click(panel, "btnGetLikes");
                 Ui.WaitFor(() => find.Enabled);
                 Assert.Equal("Enjoying the holidays", Rows<Comment>(grid).Single().Message);
+
+                // A target given by name is looked up first; a refused lookup is told and gives the controls back.
+                GlobalHub.Account = WrongToken;
+                Ui.Messages.Clear();
+                var carol = target.Items.Cast<Profile>().Single(p => p.Name == "Carol White");
+                carol.Id = "$_Carol White";
+                target.EditValue = carol;
+                Click(panel, "btnGetComments");
+                Click(panel, "btnGetLikes");
+                Assert.Equal(new[] { Refused, Refused }, Ui.Messages);
+                Assert.True(find.Enabled && friend.Enabled && target.Enabled);
             }
         }
+
+        private static readonly Account WrongToken = new Account { Login = "alice", Password = "token-wrong", FacebookId = "100001", Name = "Alice Smith" };
+
+        private const string Refused = "Invalid OAuth access token.";
 
         [Fact]
         public void BirthdayWishersAreThoseWhoWroteOnTheWallAroundTheBirthday()
@@ -70,6 +85,11 @@ namespace JallaTro.Tests
                 Ui.WaitFor(() => Field<SimpleButton>(panel, "btnGetComments").Enabled);
                 Assert.Equal(new[] { "Bob Jones: Happy birthday Alice!", "Carol White: Many happy returns!" },
                     Rows<Comment>(Field<GridControl>(panel, "grid")).Select(c => c.ProfileName + ": " + c.Message).OrderBy(m => m));
+
+                GlobalHub.Account = WrongToken;
+                Click(panel, "btnGetComments");
+                Ui.WaitFor(() => Ui.Messages.Count > 0);
+                Assert.Equal(Refused, Ui.Messages.Single());
             }
         }
 
@@ -191,6 +211,16 @@ namespace JallaTro.Tests
                     Rows<Comment>(Field<GridControl>(panel, "grid")).Select(c => c.Message).OrderBy(m => m));
             }
             Assert.Equal(new[] { "400003" }, Ids("messages"));
+
+            GlobalHub.Account = WrongToken;
+            var refused = new MessagesDeletePanel();
+            using (Ui.Host(refused))
+            {
+                Click(refused, "btnDelete");
+                Ui.WaitFor(() => Ui.Messages.Count > 0);
+                Assert.Equal(Refused, Ui.Messages.Single());
+                Assert.True(Field<SimpleButton>(refused, "btnDelete").Enabled);
+            }
         }
 
         [Fact]
@@ -258,6 +288,43 @@ namespace JallaTro.Tests
                 Ui.WaitFor(() => Ui.Messages.Count > 0);
             }
             Assert.Equal(new[] { "You should set birthday date in your profile" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void ClosingAPageWhileItsRunGoesOnLeavesTheProgramRunning()
+        {
+            var runs = new (Control Panel, string Button, string Worker)[]
+            {
+                (new BirthDayWishersPanels(), "btnGetComments", "GetWishers"), (new MessagesDeletePanel(), "btnDelete", "DeletePosts"),
+                (new VipPanel(), "btnScan", "Scan")
+            };
+            foreach (var run in runs)
+            {
+                var form = Ui.Host(run.Panel);
+                if (run.Panel is VipPanel)
+                {
+                    Pick(Field<FriendsComboBox>(run.Panel, "userPicker"), "Bob Jones");
+                }
+                Click(run.Panel, run.Button);
+                form.Dispose();
+                // The run's end, as its pool thread meets it once the page is closed; an exception
+                // that leaves a pool thread ends the program.
+                Exception escaped = null;
+                var worker = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        run.Panel.GetType().GetMethod(run.Worker, Hidden).Invoke(run.Panel, new object[] { null });
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        escaped = e.InnerException;
+                    }
+                });
+                worker.Start();
+                worker.Join();
+                Assert.Null(escaped);
+            }
         }
 
         private static T Field<T>(object o, string name)

@@ -79,7 +79,10 @@ namespace JallaTro.Tests
             Assert.False(Alice.IsDefault);
 
             click.Invoke(table, new object[] { new DataGridViewCellEventArgs(0, 1) });
+            bool toldWithADefault = false;
+            EventManager.AccountsChanged += (s, e) => toldWithADefault = FaceConfig.Instance.Accounts.Any(a => a.IsDefault);
             Field<ImageButton>(page, "btnDelete").PerformClick();
+            Assert.True(toldWithADefault);
             Assert.Equal("Are you sure you want to remove account?", Ui.Messages.Single());
             // The deleted account was the default: the first one left takes over, and both are saved.
             ReloadConfig();
