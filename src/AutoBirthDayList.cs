@@ -169,8 +169,7 @@ namespace JallaTro
                 using (var readstream = new FileStream(path, System.IO.FileMode.Open,
                  System.IO.FileAccess.Read, FileShare.ReadWrite))
                 {
-                    var obj = (AutoBirthDayList)Serializer.Deserialize(readstream);
-                    return obj;
+                    return (AutoBirthDayList)Serializer.Deserialize(readstream);
                 }
             }
             catch (Exception)

@@ -21,9 +21,7 @@ namespace JallaTro
 
         private static RegistryKey GetRegistryKey()
         {
-            RegistryKey regRun = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", RegistryKeyPermissionCheck.ReadWriteSubTree);
-
-            return regRun;
+            return Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", RegistryKeyPermissionCheck.ReadWriteSubTree);
         }
 
         public static bool IsRegistered()

@@ -33,21 +33,20 @@ namespace JallaTro.Tasks
 
                 for (int i = 1; i < strResult.Length; i++)
                 {
-                    string profile = strResult[i].Trim();
-                    if (profile == this.Account.FacebookId) continue;
-                    var shouldAdd = list.Me.Where(x => x.Id == profile).Count() == 0;
+                    string profileId = strResult[i].Trim();
+                    if (profileId == this.Account.FacebookId) continue;
+                    var shouldAdd = list.Me.Where(x => x.Id == profileId).Count() == 0;
                     if (shouldAdd)
                     {
-                        var iperson = bot.GetProfileById(profile);
-                        iperson.Status = bot.GetStatusByProfile(profile);
-                        newPeople.Add(iperson);
+                        var person = bot.GetProfileById(profileId);
+                        person.Status = bot.GetStatusByProfile(profileId);
+                        newPeople.Add(person);
                     }
                 }
 
                 foreach (var person in newPeople)
                 {
-                    var iperson = person;
-                    list.Me.Add(iperson);
+                    list.Me.Add(person);
                 }
                 list.Save(this.Account);
                 EventManager.FireCrush(newPeople);

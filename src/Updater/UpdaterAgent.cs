@@ -24,7 +24,7 @@ namespace JallaTro.Updater
 			get { return _context; }
 		}
 
-		private string LocalNewVesionManifestFile
+		private string LocalNewVersionManifestFile
 		{
 			get { return Path.Combine(Context.NewVersionDirectory, Context.ManifestFile); }
 		}
@@ -44,9 +44,9 @@ namespace JallaTro.Updater
 		{
 			get { return BuildOldManifest(); }
 		}
-		public Manifest NewVesionManifest
+		public Manifest NewVersionManifest
 		{
-			get { return Manifest.GetFromFile(LocalNewVesionManifestFile); }
+			get { return Manifest.GetFromFile(LocalNewVersionManifestFile); }
 		}
 
 		public EventHandler DownloadProgressChanged;
@@ -67,9 +67,7 @@ namespace JallaTro.Updater
 		/// <returns>a <see cref="List{FileInfo}"/> that contains the changed files.</returns>
 		private List<FileInfo> CheckChanges()
 		{
-			List<FileInfo> changes = Helper.Compare(OldLocalManifest, NewVesionManifest);
-
-			return changes;
+			return Helper.Compare(OldLocalManifest, NewVersionManifest);
 		}
 		/// <summary>
 		/// Gets manifest from current local version
@@ -125,7 +123,7 @@ namespace JallaTro.Updater
 			Context.DownloadedBytes = 0;
 			Context.Size = 0;
 			Context.StartTime = DateTime.Now;
-			string version = NewVesionManifest.Version;
+			string version = NewVersionManifest.Version;
 			List<FileInfo> changes = CheckChanges();
 			changes.RemoveAll(change => !IsInsideNewVersionDirectory(change.Name));
 
@@ -135,15 +133,13 @@ namespace JallaTro.Updater
 			if (changes.Count == 0) return;
 
 			// Calculate total download size.
-			foreach (FileInfo change in changes)
+			foreach (FileInfo fileInfo in changes)
 			{
-				FileInfo fileInfo = (FileInfo)change;
 				Context.Size += (ulong)fileInfo.Size;
 			}
 			// Generate local and remote file paths.
-			foreach (FileInfo change in changes)
+			foreach (FileInfo fileInfo in changes)
 			{
-				FileInfo fileInfo = (FileInfo)change;
 				string sourceFile = Path.Combine(Context.ServerBaseURI, version);
 				sourceFile = Path.Combine(sourceFile, fileInfo.Name);
 				if (Context.ServerBaseURI.ToLower().StartsWith("http")  || Context.ServerBaseURI.ToLower().StartsWith("ftp"))
@@ -191,8 +187,7 @@ namespace JallaTro.Updater
 		/// <returns>if true server version newer, if false client version newer.</returns>
 		private bool CheckVersionChanges(Manifest newManifest)
 		{
-			int changes = Helper.CompareVersions(Context.OldVersion, newManifest.Version);
-			return (changes > 0) ? true : false;
+			return Helper.CompareVersions(Context.OldVersion, newManifest.Version) > 0;
 		}
 		/// <summary>
 		/// Gets the manifest from remote updates server.
@@ -201,18 +196,18 @@ namespace JallaTro.Updater
 		/// <returns>The <see cref="Manifest"/> that downloaded from remote updates server.</returns>
 		private Manifest GetManifestFromServer()
 		{
-			if (File.Exists(LocalNewVesionManifestFile))
+			if (File.Exists(LocalNewVersionManifestFile))
 			{
-				File.Delete(LocalNewVesionManifestFile);
+				File.Delete(LocalNewVersionManifestFile);
 				Thread.Sleep(200);
 			}
-			string manifestDir = Path.GetDirectoryName(LocalNewVesionManifestFile);
+			string manifestDir = Path.GetDirectoryName(LocalNewVersionManifestFile);
 			if (!Directory.Exists(manifestDir))
 			{
 				Directory.CreateDirectory(manifestDir);
 			}
-			Helper.Download(ServerManifestFile, LocalNewVesionManifestFile, null, null);
-			return Manifest.GetFromFile(LocalNewVesionManifestFile);
+			Helper.Download(ServerManifestFile, LocalNewVersionManifestFile, null, null);
+			return Manifest.GetFromFile(LocalNewVersionManifestFile);
 		}
 	}
 }
