@@ -406,7 +406,7 @@ namespace JallaTro
         /// <summary>
         /// Saves the album's photos into folder, which the caller names after the album.
         /// </summary>
-        public void DownloadAlb(string folder, string albumId)
+        public void DownloadAlbum(string folder, string albumId)
         {
             SavePhotos(Get(albumId + "/photos"), folder);
         }

@@ -28,25 +28,25 @@ namespace JallaTro
 
         public Boolean IsTimeToRun()
         {
-            DateTime nextRuntTime = DateTime.Today;
-            nextRuntTime = nextRuntTime.AddHours(Hour);
-            nextRuntTime = nextRuntTime.AddMinutes(Minute);
+            DateTime nextRunTime = DateTime.Today;
+            nextRunTime = nextRunTime.AddHours(Hour);
+            nextRunTime = nextRunTime.AddMinutes(Minute);
             if (Date != null)
             {
-                nextRuntTime = Date.Value;
+                nextRunTime = Date.Value;
             }
 
-            if (nextRuntTime > DateTime.Now)
+            if (nextRunTime > DateTime.Now)
             {
                 return false;
             }
 
-            if (nextRuntTime < AddedAt)
+            if (nextRunTime < AddedAt)
             {
                 return false;
             }
 
-            return !Logs.Any(x => x.Date >= nextRuntTime);
+            return !Logs.Any(x => x.Date >= nextRunTime);
         }
 
         public StatusInfo()

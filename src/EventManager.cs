@@ -27,7 +27,7 @@ namespace JallaTro
         public static EventHandler<CrushEventArgs> Crush;
         public static EventHandler<NavigateEventArgs> Navigate;
         public static EventHandler AutoStatusPosted;
-        public static EventHandler SelectedAcountChanged;
+        public static EventHandler SelectedAccountChanged;
 
         /// <summary>
         /// The caller's list is given to handlers by reference, not copied. A handler that edits it
@@ -85,9 +85,9 @@ namespace JallaTro
 
         public static void FireSelectedAccountChanged()
         {
-            if (SelectedAcountChanged != null)
+            if (SelectedAccountChanged != null)
             {
-                SelectedAcountChanged(typeof(EventManager), EventArgs.Empty);
+                SelectedAccountChanged(typeof(EventManager), EventArgs.Empty);
             }
         }
 

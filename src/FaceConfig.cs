@@ -189,17 +189,17 @@ namespace JallaTro
                 // them back by index, which depends on the account list keeping the same count and
                 // order throughout.
                 pwds.AddRange(_instance.Accounts.Select(account => account.Password));
-                MemoryStream MemoryStream = new MemoryStream();
+                MemoryStream memoryStream = new MemoryStream();
                 _instance.Accounts.ForEach(account => account.Password = SecurityHelper.Crypt(account.Password));
-                Serializer.Serialize(MemoryStream, _instance);
+                Serializer.Serialize(memoryStream, _instance);
                 int i = 0;
                 // The plain-text passwords go back right after serializing, so the encrypted
                 // values exist in memory only briefly.
                 _instance.Accounts.ForEach(account => account.Password = pwds[i++]);
-                MemoryStream.Flush();
+                memoryStream.Flush();
                 // GetBuffer returns the stream's whole internal array, which can be longer than
-                // the data. This is why only MemoryStream.Length bytes are written below.
-                byte[] Buffer = MemoryStream.GetBuffer();
+                // the data. This is why only memoryStream.Length bytes are written below.
+                byte[] buffer = memoryStream.GetBuffer();
                 if (File.Exists(file))
                 {
                     // The current file becomes the backup before the new one is written. If the
@@ -215,7 +215,7 @@ namespace JallaTro
 
                 using (var stream = new FileStream(file, System.IO.FileMode.Create))
                 {
-                    stream.Write(Buffer, 0, (int)MemoryStream.Length);
+                    stream.Write(buffer, 0, (int)memoryStream.Length);
                 }
             }
             catch (Exception)

@@ -18,7 +18,7 @@ namespace JallaTro
 
         public FriendsComboBox()
         {
-            EventManager.SelectedAcountChanged += OnAccountChanged;
+            EventManager.SelectedAccountChanged += OnAccountChanged;
         }
 
         public void OnAccountChanged(object sender, EventArgs e)
@@ -68,7 +68,7 @@ namespace JallaTro
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                EventManager.SelectedAcountChanged -= OnAccountChanged;
+                EventManager.SelectedAccountChanged -= OnAccountChanged;
             base.Dispose(disposing);
         }
     }

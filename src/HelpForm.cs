@@ -25,7 +25,7 @@ namespace JallaTro
 		private DevExpress.XtraNavBar.NavBarItem biBirthdayWishers;
 		private DevExpress.XtraNavBar.NavBarItem biDeletedMe;
 		private DevExpress.XtraNavBar.NavBarItem biDeleteWall;
-		private DevExpress.XtraNavBar.NavBarItem biStatatuses;
+		private DevExpress.XtraNavBar.NavBarItem biStatuses;
 		private DevExpress.XtraNavBar.NavBarItem biAddFriends;
 		private DevExpress.XtraNavBar.NavBarItem biMutualCrush;
 		private DevExpress.XtraNavBar.NavBarItem biSelfScanner;
@@ -38,7 +38,7 @@ namespace JallaTro
 		private DevExpress.XtraNavBar.NavBarItem biContactInfo;
 		private DevExpress.XtraNavBar.NavBarItem biVipSpy;
         private WebBrowser webBrowser;
-        private Plugins dc;
+        private Plugins plugin;
         
 		private System.ComponentModel.IContainer components = null;
 
@@ -73,7 +73,7 @@ namespace JallaTro
             this.biAutoBirthdays.Tag = Plugins.AutoBirthDays;
             this.biViewedMe.Tag = Plugins.AutoStatusUpdater;
             this.biMessageDeleter.Tag = Plugins.MessageDeleter;
-            this.biStatatuses.Tag = Plugins.StatusDeleter;
+            this.biStatuses.Tag = Plugins.StatusDeleter;
             this.biSelfScanner.Tag = Plugins.SelfScanner;
             this.biPhotoDeleter.Tag = Plugins.PhotoDeleter;
             this.biTagRemover.Tag = Plugins.TagRemover;
@@ -108,8 +108,8 @@ namespace JallaTro
         /// </summary>
         public Plugins Plugin
         {
-            get { return this.dc; }
-            set { this.dc = value; }
+            get { return this.plugin; }
+            set { this.plugin = value; }
         }
 
 		private void navBar_Click(object sender, System.EventArgs e)
@@ -155,7 +155,7 @@ namespace JallaTro
             this.biBirthdayWishers = new DevExpress.XtraNavBar.NavBarItem();
             this.biDeletedMe = new DevExpress.XtraNavBar.NavBarItem();
             this.biDeleteWall = new DevExpress.XtraNavBar.NavBarItem();
-            this.biStatatuses = new DevExpress.XtraNavBar.NavBarItem();
+            this.biStatuses = new DevExpress.XtraNavBar.NavBarItem();
             this.biAddFriends = new DevExpress.XtraNavBar.NavBarItem();
             this.biSelfScanner = new DevExpress.XtraNavBar.NavBarItem();
             this.biPicsDownloader = new DevExpress.XtraNavBar.NavBarItem();
@@ -184,7 +184,7 @@ namespace JallaTro
             this.navBarGroup});
             this.navBar.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
             this.biAccounts,
-            this.biStatatuses,
+            this.biStatuses,
             this.biHome,
             this.biDeleteWall,
             this.biDeletedMe,
@@ -230,7 +230,7 @@ namespace JallaTro
             new DevExpress.XtraNavBar.NavBarItemLink(this.biBirthdayWishers),
             new DevExpress.XtraNavBar.NavBarItemLink(this.biDeletedMe),
             new DevExpress.XtraNavBar.NavBarItemLink(this.biDeleteWall),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.biStatatuses),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.biStatuses),
             new DevExpress.XtraNavBar.NavBarItemLink(this.biAddFriends),
             new DevExpress.XtraNavBar.NavBarItemLink(this.biSelfScanner),
             new DevExpress.XtraNavBar.NavBarItemLink(this.biPicsDownloader),
@@ -352,18 +352,18 @@ namespace JallaTro
             this.biDeleteWall.Name = "biDeleteWall";
             this.biDeleteWall.SmallImage = global::JallaTro.Properties.Resources.blog_delete_32;
             // 
-            // biStatatuses
+            // biStatuses
             // 
-            this.biStatatuses.Appearance.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
-            this.biStatatuses.Appearance.Options.UseFont = true;
-            this.biStatatuses.AppearanceHotTracked.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
-            this.biStatatuses.AppearanceHotTracked.Options.UseFont = true;
-            this.biStatatuses.AppearancePressed.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
-            this.biStatatuses.AppearancePressed.Options.UseFont = true;
-            this.biStatatuses.Caption = "STATUS DELETER";
-            this.biStatatuses.Hint = "STATUS DELETER";
-            this.biStatatuses.Name = "biStatatuses";
-            this.biStatatuses.SmallImage = global::JallaTro.Properties.Resources.Comment_delete_32;
+            this.biStatuses.Appearance.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
+            this.biStatuses.Appearance.Options.UseFont = true;
+            this.biStatuses.AppearanceHotTracked.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
+            this.biStatuses.AppearanceHotTracked.Options.UseFont = true;
+            this.biStatuses.AppearancePressed.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold);
+            this.biStatuses.AppearancePressed.Options.UseFont = true;
+            this.biStatuses.Caption = "STATUS DELETER";
+            this.biStatuses.Hint = "STATUS DELETER";
+            this.biStatuses.Name = "biStatuses";
+            this.biStatuses.SmallImage = global::JallaTro.Properties.Resources.Comment_delete_32;
             // 
             // biAddFriends
             // 

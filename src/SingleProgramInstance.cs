@@ -89,12 +89,12 @@ namespace JallaTro
 
         internal void Raise()
         {
-            IpcChannel serverChannel = new IpcChannel();
-            ChannelServices.RegisterChannel(serverChannel);
+            IpcChannel clientChannel = new IpcChannel();
+            ChannelServices.RegisterChannel(clientChannel);
             WellKnownClientTypeEntry remoteType = new WellKnownClientTypeEntry(typeof(RObject), "ipc://localhost:7123/RObject.rem");
             RemotingConfiguration.RegisterWellKnownClientType(remoteType);
-            string Fail;
-            System.Runtime.Remoting.Messaging.IMessageSink messageSink = serverChannel.CreateMessageSink("ipc://localhost:7123/RObject.rem", null, out Fail);
+            string objectUri;
+            System.Runtime.Remoting.Messaging.IMessageSink messageSink = clientChannel.CreateMessageSink("ipc://localhost:7123/RObject.rem", null, out objectUri);
             RObject rem = new RObject();
             rem.ReqShow();
         }

@@ -60,7 +60,7 @@ namespace JallaTro.Panels
             // _list is set.
             this.btnIgnoreAll.Enabled = this.btnUnignore.Enabled = this.btnUnselect.Enabled = this.btnAdd.Enabled = this.btnSelect.Enabled =
                 false;
-            EventManager.SelectedAcountChanged += new EventHandler(OnAccountChanged);
+            EventManager.SelectedAccountChanged += new EventHandler(OnAccountChanged);
             this.grid.DataSource = this._infos;
         }
 

@@ -18,7 +18,7 @@ namespace JallaTro.Panels
         public BreakupPanel()
         {
             InitializeComponent();
-            EventManager.SelectedAcountChanged += new EventHandler(OnAccountChanged);
+            EventManager.SelectedAccountChanged += new EventHandler(OnAccountChanged);
             RefreshList();
         }
 

@@ -16,7 +16,7 @@ namespace JallaTro.Panels
         public DeletedMePanel()
         {
             InitializeComponent();
-            EventManager.SelectedAcountChanged += new EventHandler(OnAccountChanged);
+            EventManager.SelectedAccountChanged += new EventHandler(OnAccountChanged);
             RefreshList();
         }
 

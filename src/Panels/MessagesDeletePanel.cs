@@ -83,9 +83,9 @@ namespace JallaTro.Panels
             // DeleteAllMessages blocks, so it runs on a thread-pool thread and the UI thread stays
             // free. The Bot is made first, so a Stop pressed before the run starts cancels it.
             bot = new Bot();
-            ThreadPool.QueueUserWorkItem(DeletePosts);
+            ThreadPool.QueueUserWorkItem(DeleteMessages);
         }
-        private void DeletePosts(object o)
+        private void DeleteMessages(object o)
         {
             string error = null;
             try

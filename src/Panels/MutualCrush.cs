@@ -15,7 +15,7 @@ namespace JallaTro.Panels
         public MutualCrush()
         {
             InitializeComponent();
-            EventManager.SelectedAcountChanged += new EventHandler(OnAccountChanged);
+            EventManager.SelectedAccountChanged += new EventHandler(OnAccountChanged);
             EventManager.Crush += new EventHandler<CrushEventArgs>(OnCrush);
         }
 
@@ -78,13 +78,13 @@ namespace JallaTro.Panels
             }
             AddUserForm addUserForm = new AddUserForm();
             
-            DialogResult resul = addUserForm.ShowDialog();
-            if (resul == DialogResult.Cancel)
+            DialogResult result = addUserForm.ShowDialog();
+            if (result == DialogResult.Cancel)
             {
                 return;
             }
-            int op = _list.I.Where(p => p.Id == addUserForm.Profile.Id).Count();
-            if (op > 0)
+            int matches = _list.I.Where(p => p.Id == addUserForm.Profile.Id).Count();
+            if (matches > 0)
             {
                 Messages.Error(addUserForm.Profile.Name + " is already in  list");
                 return;
@@ -135,7 +135,7 @@ namespace JallaTro.Panels
 
         void Check()
         {
-            System.Threading.ThreadPool.QueueUserWorkItem(x=>Do());
+            System.Threading.ThreadPool.QueueUserWorkItem(x=>RunCrushChecker());
         }
 
        
@@ -146,7 +146,7 @@ namespace JallaTro.Panels
             this.timer_Tick(this, EventArgs.Empty);
         }
 
-        void Do()
+        void RunCrushChecker()
         {
             TaskManager.CrushCheckerTask.Account = GlobalHub.Account;
             TaskManager.CrushCheckerTask.Execute();

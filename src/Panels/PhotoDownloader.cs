@@ -62,7 +62,7 @@ namespace JallaTro.Panels
         {
             InitializeComponent();
 
-            EventManager.SelectedAcountChanged += new EventHandler(OnAccountChanged);
+            EventManager.SelectedAccountChanged += new EventHandler(OnAccountChanged);
 
             grid.DataSource = _albums; 
 
@@ -115,7 +115,7 @@ namespace JallaTro.Panels
 
                     path = System.IO.Path.Combine(_path, path);
 
-                    bot.DownloadAlb(path, _albumInfo.Id); 
+                    bot.DownloadAlbum(path, _albumInfo.Id); 
                 }
 
             }

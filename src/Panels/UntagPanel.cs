@@ -27,7 +27,7 @@ namespace JallaTro.Panels
     public partial class UntagPanel : XtraUserControl
     {
         /// <summary>
-        /// Assigned on the worker thread in UnTag and read by StopButton_Click on the UI thread.
+        /// Created in btnUntag_Click before UnTag is queued, then used by UnTag and StopButton_Click.
         /// </summary>
         private Bot bot;
 
@@ -95,10 +95,10 @@ namespace JallaTro.Panels
                 BeginInvoke(new EventHandler<LinkEventArgs>(OnRemove), sender, e);
             else
             {
-                Link user = new Link();
-                user.URL = e.Link;
+                Link link = new Link();
+                link.URL = e.Link;
 
-                _links.Add(user);
+                _links.Add(link);
 
                 lbItems.Text = _links.Count.ToString();
                 grid.RefreshDataSource();

@@ -29,11 +29,11 @@ namespace JallaTro.Tasks
         {
             try
             {
-                BreakupList breakupIds = BreakupList.Get(Account);
+                BreakupList breakupList = BreakupList.Get(Account);
                 BreakupHistoryList historyList = BreakupHistoryList.Get(Account);
                 List<BreakupHistory> newlyAdded = new List<BreakupHistory>();
                 
-                foreach (Profile profile in breakupIds.List)
+                foreach (Profile profile in breakupList.List)
                 {
                     // A separate Bot is created for each profile, each bound to the same account.
                     Bot bot = new Bot();
@@ -75,7 +75,7 @@ namespace JallaTro.Tasks
 
                 // Saving comes only after the loop, so an exception raised mid-loop outside the
                 // fetch saves neither list.
-                breakupIds.Save(Account);
+                breakupList.Save(Account);
                 historyList.Save(Account);
 
                 EventManager.FireBreakup(newlyAdded);

@@ -91,8 +91,8 @@ namespace JallaTro.Tasks
             list.Save(account);
 
             // This covers every inactive profile ever stored, not only this run's.
-            List<Profile> Deleted = list.Friends.Where(profile => !profile.isActive).ToList();
-            EventManager.FireDeletedMe(Deleted.OrderByDescending(s => s.DeletedDate).ToList()); 
+            List<Profile> deleted = list.Friends.Where(profile => !profile.isActive).ToList();
+            EventManager.FireDeletedMe(deleted.OrderByDescending(s => s.DeletedDate).ToList()); 
         }
 
         #endregion Methods

@@ -1,5 +1,5 @@
 /*
- * The Facebook jobs done through the panels (JOBS.md #4 to #12), driven as a user drives them:
+ * The Facebook jobs done through the panels, driven as a user drives them:
  * the panel hosted in a window, its pickers set, its buttons clicked, and the result waited for in
  * its grids and in the stand-in's data. Then the checks the panels make before they start, and the
  * ways a run ends early.
@@ -295,7 +295,7 @@ namespace JallaTro.Tests
         {
             var runs = new (Control Panel, string Button, string Worker)[]
             {
-                (new BirthDayWishersPanels(), "btnGetComments", "GetWishers"), (new MessagesDeletePanel(), "btnDelete", "DeletePosts"),
+                (new BirthDayWishersPanels(), "btnGetComments", "GetWishers"), (new MessagesDeletePanel(), "btnDelete", "DeleteMessages"),
                 (new VipPanel(), "btnScan", "Scan")
             };
             foreach (var run in runs)
