@@ -1,5 +1,5 @@
 /*
- * Jobs 1 (start, single instance), 3 (licence and trial), 20 (updates) and 21 (start with Windows).
+ * The start (single instance), the licence and trial, the updates and the start with Windows option.
  */
 using System;
 using System.Collections.Generic;

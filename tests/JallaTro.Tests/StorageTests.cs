@@ -1,5 +1,5 @@
 /*
- * Jobs 2 (accounts stored in Config.xml, token encrypted) and the per-account list files with
+ * Accounts stored in Config.xml (token encrypted) and the per-account list files with
  * their .old backup. ConfigTest is the base of the tests that change the shared config: it puts
  * the install date, licence and start-with-Windows option back afterwards and closes the windows
  * a test left open.
