@@ -272,7 +272,7 @@ namespace JallaTro.Panels
             this.targetPhoto.Size = new System.Drawing.Size(50, 50);
             this.targetPhoto.TabIndex = 15;
             this.targetPhoto.TabStop = false;
-            this.targetPhoto.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.targetPhoto.Click += new System.EventHandler(this.targetPhoto_Click);
             // 
             // pictureBox2
             // 

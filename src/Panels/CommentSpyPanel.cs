@@ -404,7 +404,7 @@ namespace JallaTro.Panels
 
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void targetPhoto_Click(object sender, EventArgs e)
         {
 
         }
